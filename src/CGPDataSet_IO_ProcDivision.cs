@@ -1,0 +1,25 @@
+using System;
+
+namespace CalviRio
+{
+    /// <summary>
+    /// Opaque 2552-byte block that holds a nested record type.
+    /// </summary>
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 2552)]
+    [System.Runtime.CompilerServices.NativeCppClass]
+    struct CGPDataSet_IO_ProcDivision
+    {
+        private long dummy0;
+
+        /// <summary>
+        /// 48-byte record block with 8-byte alignment from the long field.
+        /// </summary>
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 48)]
+        [System.Runtime.CompilerServices.NativeCppClass]
+        [System.CLSCompliant(false)]
+        public struct tRecordInfo
+        {
+            private long dummy0;
+        }
+    }
+}
