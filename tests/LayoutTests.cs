@@ -132,7 +132,8 @@ namespace CalviRio.Tests
             ["CGPRecordedOperationAssignmentsHolder+TaskAssignment"] = (40, 8),
             ["CGPStdPMPConfig"] = (32, 8),
             ["CGUID"] = (16, 4),
-            ["CGdiObject"] = (16, 8),        };
+            ["CGdiObject"] = (16, 8),
+        };
 
         [StructLayout(LayoutKind.Sequential)]
         struct AfterByte<T> where T : struct
